@@ -323,5 +323,21 @@ public partial class EFDBContext : DbContext, IDBSets
     public static string StripKenmerkWaarde(string Waarde) => throw new NotSupportedException($"StripKenmerkWaarde can only be used within an EF Core LINQ query.");
 
     public static string strLast(string @string, string separator) => throw new NotSupportedException($"strLast can only be used within an EF Core LINQ query.");
+
+    public static decimal? TotaalAantalFust(Guid? DocumentID) => throw new NotSupportedException($"TotaalAantalFust can only be used within an EF Core LINQ query.");
+
+    public static decimal? TotaalVoorraad(Guid? ArtikelID, Guid? MagazijnID) => throw new NotSupportedException($"TotaalVoorraad can only be used within an EF Core LINQ query.");
+
+    public static string VerwijderMeldingTags(string Melding) => throw new NotSupportedException($"VerwijderMeldingTags can only be used within an EF Core LINQ query.");
+
+    public static decimal? VoorraadInPartijen(Guid? ArtikelID, Guid? MagazijnID) => throw new NotSupportedException($"VoorraadInPartijen can only be used within an EF Core LINQ query.");
+
+    public static string VoorraadPositieKenmerk(Guid? PartijID, Guid? KenmerkID) => throw new NotSupportedException($"VoorraadPositieKenmerk can only be used within an EF Core LINQ query.");
+
+    public static string WaardeUitOverigeKenmerken(string Kenmerken, string Kenmerk) => throw new NotSupportedException($"WaardeUitOverigeKenmerken can only be used within an EF Core LINQ query.");
+
+    public static string WeekAndYear(DateTime? date) => throw new NotSupportedException($"WeekAndYear can only be used within an EF Core LINQ query.");
+
+    public static string AlphanumericSortValue(string Waarde, bool? Omgekeerd) => throw new NotSupportedException($"AlphanumericSortValue can only be used within an EF Core LINQ query.");
     #endregion
 }

@@ -1,10 +1,6 @@
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
-using DORNEFEN.add;
-using DORNEFEN.App_Code.Items;
 using DORNEFEN.DB.Interfaces;
-using DORNEFEN.DB.Mapping;
-using DORNEFEN.DB.Scaffolding;
 using DORNEFEN.Entities;
 using System.Collections.Generic;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using DORNEFEN.DB.Interfaces;
-using DORNEFEN.Entities.Entities;
 
 
 namespace DORNEFEN.DB.DBContext

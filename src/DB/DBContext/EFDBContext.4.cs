@@ -11,7 +11,6 @@ namespace DORNEFEN.DB.DBContext
 {
     public partial class EFDBContext : DbContext, IDBSets
     {
-        public DbSet<Valuta> Valuta { get; }
 
         public Task<IReadOnlyDictionary<string, object>> SelectEANAansluitingAsync(CancellationToken cancellationToken = default)
         => ExecuteStoredProcedureAsync("SelectEANAansluiting", Array.Empty<(string Name, SqlDbType Type, object? Value, ParameterDirection Direction)>(), cancellationToken);

@@ -1,11 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using DORNEFEN.DB.Interfaces;
-using DORNEFEN.Entities.Extensions;
-using DORNEFEN.Entities.Orders;
-using DORNEFEN.Entities.Settings;
 using DORNEFEN.Entities.Views;
-using DORNEFEN.Entities.Virtual;
 using System.Linq.Expressions;
 
 namespace DORNEFEN.DB.DBContext

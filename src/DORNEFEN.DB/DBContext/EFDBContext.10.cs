@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore;
 using DORNEFEN.DB.Interfaces;
-using DORNEFEN.Entities.Context;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 

@@ -11,7 +11,6 @@ namespace DORNEFEN.DB.DBContext
         
 
         #region Collections
-        public DbSet<DORNEFEN.Entities.SyncStatus> SyncStatus { get; }
 
         public Task<IReadOnlyDictionary<string, object?>> UpdateOrderregelsAsync(
             Guid? ID = null,

@@ -1,23 +1,7 @@
 using DORNEFEN.DB.Interfaces;
 using Microsoft.EntityFrameworkCore;
-using DORNEFEN.DB_Personeel;
 using DORNEFEN.Entities;
-using DORNEFEN.DB_Admin;
-using DORNEFEN.DB_HR;
 using System.Data;
-using DORNEFEN.DB_CRM;
-using DORNEFEN.DB_Fust;
-using DORNEFEN.DB_Marketing;
-using DORNEFEN.DB_MD;
-using DORNEFEN.DB_Artikelen;
-using DORNEFEN.DB_Finance;
-using DORNEFEN.DB_Planning;
-using DORNEFEN.DB_Statistiek;
-using DORNEFEN.DB_Support;
-using DORNEFEN.DB_Transport;
-using DORNEFEN.DB_Veiling;
-using DORNEFEN.DB_VEMA;
-using DORNEFEN.DB_Verkoop;
 
 namespace DORNEFEN.DB.DBContext;
 public partial class EFDBContext : DbContext, IDBSets

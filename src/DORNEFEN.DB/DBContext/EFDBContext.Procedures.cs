@@ -1,15 +1,47 @@
+using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Storage;
 using System.Data;
 using System.Threading;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using DORNEFEN.DB.Extensions;
 
 namespace DORNEFEN.DB.DBContext;
 
 public partial class EFDBContext : DbContext
 {
+	/// <summary>
+	/// Voert een opgeslagen procedure uit op de verbinding van de context en geeft de output-, input-output- en
+	/// returnwaarden terug op parameternaam.
+	/// </summary>
+	public async Task<IReadOnlyDictionary<string, object?>> ExecuteStoredProcedureAsync(string name, (string, SqlDbType, object?, ParameterDirection)[] parameters, CancellationToken cancellationToken = default)
+	{
+		var connection = (SqlConnection)Database.GetDbConnection();
+		var wasClosed = connection.State != ConnectionState.Open;
+		if (wasClosed) await connection.OpenAsync(cancellationToken).ConfigureAwait(false);
+		try
+		{
+			await using var command = connection.CreateCommand();
+			command.CommandText = name;
+			command.CommandType = CommandType.StoredProcedure;
+			if (Database.GetCommandTimeout() is { } timeout) command.CommandTimeout = timeout;
+			if (Database.CurrentTransaction is { } transaction) command.Transaction = (SqlTransaction)transaction.GetDbTransaction();
+			foreach (var (parameterName, type, value, direction) in parameters)
+				command.Parameters.Add(new SqlParameter(parameterName, type) { Value = value ?? DBNull.Value, Direction = direction, Size = direction == ParameterDirection.Input ? 0 : -1 });
+			await command.ExecuteNonQueryAsync(cancellationToken).ConfigureAwait(false);
+			var result = new Dictionary<string, object?>();
+			foreach (SqlParameter parameter in command.Parameters)
+				if (parameter.Direction != ParameterDirection.Input)
+					result[parameter.ParameterName] = parameter.Value is DBNull ? null : parameter.Value;
+			return result;
+		}
+		finally
+		{
+			if (wasClosed) await connection.CloseAsync().ConfigureAwait(false);
+		}
+	}
+
 	// PROCEDURES
 	//============================================
 	#region UpdateAKKenmerkenPerArtikelgroep

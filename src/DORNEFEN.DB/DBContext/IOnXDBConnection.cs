@@ -8,7 +8,7 @@ public partial class EFDBContext
 {
     public Task<IReadOnlyDictionary<string, object?>> UpdateArtikelenAsync(Guid? ID = null, string? Artikelcode = null, string? Omschrijving = null, string? OmschrijvingLang = null, Guid? ArtikelgroepID = null, Guid? AfbeeldingID = null, Guid? VerpakkingID = null, decimal? AantalPerVerpakking = null, bool? FustArtikel = null, bool? HeffingsArtikel = null, bool? FusthuurArtikel = null, bool? EenmaligFust = null, bool? Actief = null, bool? invAantal = null, bool? invAantalDec = null, bool? invInhoud = null, bool? invPrijs = null, bool? invOmschrijving = null, Guid? CBSID = null, Guid? FustArtikelID = null, decimal? Brutogewicht = null, decimal? Nettogewicht = null, string? Valutacode = null, Guid? BTWID = null, decimal? Verkoopprijs1 = null, decimal? Verkoopprijs2 = null, decimal? Verkoopprijs3 = null, decimal? Inkoopprijs = null, bool? PrijsVast = null, bool? Voorraad = null, Guid? MerkID = null, decimal? Volume = null, Guid? VerzamelArtikelID = null, string? Kloknummer = null, string? Snelcode = null, Guid? EenmaligFustArtikelID = null, Guid? KleurID = null, string? Status = null, bool? EANActief = null, string? EANCode = null, bool? Productie = null, decimal? DoorloopTijd = null, bool? Termijn = null, string? FacturatieTermijn = null, bool? TekstArtikel = null, bool? HTArtikel = null, bool? ToonInWebshop = null, int? DimL = null, int? DimB = null, int? DimH = null, bool? Fytosanitair = null, decimal? Kostprijs = null, bool? PrijslijstSkip = null, bool? Extern = null, bool? PrijslijstUitsluiten = null, string? VBNcode = null, DateTime? DatumVan = null, DateTime? DatumTot = null, string? Toevoeging = null, string? Opmerking = null, Guid? ShopGroepID = null, Guid? MarktplaatsID = null, bool? Doos = null, bool? Vmp = null, bool? WebshopEtiket = null, Guid? VerzendkostenArtikel = null, Guid? VerzendVervolgkostenArtikel = null, bool? WebshopKlantPrijsBarcode = null, string? HandelsKlasse = null, string? LandVanOorsprong = null, Guid? BeladingsID = null, bool? VerkoopPerSteel = null, bool? VerkoopPerBos = null, bool? VerkoopPerFust = null, bool? VerkoopPerLaag = null, bool? VerkoopPerKar = null, DateTime? PrijsVastTm = null, bool? ShopNietOverschrijven = null, bool? OREtiket1 = null, bool? OREtiket2 = null, bool? OREtiket3 = null, bool? OREtiket4 = null, Guid? MagazijnID = null, Guid? LokatieID = null, Guid? BTWTariefID = null, string? FloraConnectDragerID = null, bool? VBNVast = null, Guid? MarkeringID = null, CancellationToken cancellationToken = default)
     {
-        return this.ExecuteStoredProcedureAsync("UpdateArtikelen",
+        return this.ExecuteStoredProcedureAsync("UpdateArtikelen", [
         (nameof(ID), System.Data.SqlDbType.UniqueIdentifier, ID, System.Data.ParameterDirection.Input),
 (nameof(Artikelcode), System.Data.SqlDbType.NVarChar, Artikelcode, System.Data.ParameterDirection.Input),
 (nameof(Omschrijving), System.Data.SqlDbType.NVarChar, Omschrijving, System.Data.ParameterDirection.Input),
@@ -98,12 +98,12 @@ public partial class EFDBContext
 (nameof(VBNVast), System.Data.SqlDbType.Bit, VBNVast, System.Data.ParameterDirection.Input),
 (nameof(MarkeringID), System.Data.SqlDbType.UniqueIdentifier, MarkeringID, System.Data.ParameterDirection.Input)
 
-        , cancellationToken);
+        ], cancellationToken);
     }
 
     public Task<IReadOnlyDictionary<string, object?>> UpdateArtikelgroepenAsync(Guid? ID = null, Guid? ParentID = null, string? Artikelgroepcode = null, string? Omschrijving = null, string? OmschrijvingLang = null, Guid? CBSID = null, bool? Actief = null, DateTime? Aangepast = null, string? reknrOmzet = null, string? OmschrijvingFA = null, string? Kloknummer = null, bool? HTGroep = null, bool? ToonInWebshop = null, bool? WebshopKlantPrijsBarcode = null, bool? UitsluitenKortingCommissie = null, CancellationToken cancellationToken = default)
     {
-        return this.ExecuteStoredProcedureAsync("UpdateArtikelgroepen",
+        return this.ExecuteStoredProcedureAsync("UpdateArtikelgroepen", [
         (nameof(ID), System.Data.SqlDbType.UniqueIdentifier, ID, System.Data.ParameterDirection.Input),
 (nameof(ParentID), System.Data.SqlDbType.UniqueIdentifier, ParentID, System.Data.ParameterDirection.Input),
 (nameof(Artikelgroepcode), System.Data.SqlDbType.NVarChar, Artikelgroepcode, System.Data.ParameterDirection.Input),
@@ -120,6 +120,6 @@ public partial class EFDBContext
 (nameof(WebshopKlantPrijsBarcode), System.Data.SqlDbType.Bit, WebshopKlantPrijsBarcode, System.Data.ParameterDirection.Input),
 (nameof(UitsluitenKortingCommissie), System.Data.SqlDbType.Bit, UitsluitenKortingCommissie, System.Data.ParameterDirection.Input)
 
-        , cancellationToken);
+        ], cancellationToken);
     }
 }

@@ -1,8 +1,6 @@
 using Microsoft.EntityFrameworkCore;
-using DORNEFEN.DB.Context;
 using DORNEFEN.DB.Interfaces;
 using DORNEFEN.DB.Repositories.EF;
-using DORNEFEN.DB.Repositories.Views;
 using DORNEFEN.Entities;
 
 #pragma warning disable CA2213

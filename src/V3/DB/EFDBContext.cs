@@ -1,10 +1,6 @@
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
-using DORNEFEN.DB.EntityTypeConfiguration;
-using DORNEFEN.DB.EntityTypeConfiguration.Systeem;
 using DORNEFEN.DB.Interfaces;
-using DORNEFEN.Entities.Systeem.Entities;
-using DORNEFEN.Entities.Systeem.SP;
 using System.Data;
 using System.Runtime.CompilerServices;
 

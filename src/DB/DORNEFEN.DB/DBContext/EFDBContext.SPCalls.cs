@@ -1,7 +1,4 @@
 using System.Data;
-using DORNEFEN.DB.Common;
-using DORNEFEN.Entities.Phoenix;
-using DORNEFEN.Entities.StoredProcedures.Entities;
 
 namespace DORNEFEN.DB.DBContext;
 

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.EntityFrameworkCore.Storage;
-using DORNEFEN.DB.DbBasis;
 using DORNEFEN.DB.Interfaces;
 using DORNEFEN.DB.Repositories.EF;
 using DORNEFEN.Entities;

@@ -15,7 +15,6 @@ namespace DORNEFEN.DB.DBContext
     /// inherits from DbContext and implements IDBSets to expose commonly used DbSets and stored procedure operations.</remarks>
     public partial class EFDBContext : DbContext, IDBSets
     {
-        public DbSet<SyncStatus> SyncStatus { get; }
 
         /// <summary>
         /// Asynchronously updates an order fustregel record by calling the UpdateOrderFustregels stored procedure and

@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore;
 using DORNEFEN.DB.Interfaces;
-using DORNEFEN.DB.Mappings;
 using DORNEFEN.Entities;
 
 namespace DORNEFEN.DB.DBContext;

@@ -1,0 +1,13 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DORNEFEN.Entities;
+
+public partial class ArtikelcodeKlanten
+{
+    [Key]
+    public Guid ID { get; set; }
+
+    public Guid ArtikelID { get; set; }
+
+    public Guid RelatieID { get; set; }
+}

@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DORNEFEN.Entities;
+
+public partial class IDEV_Aanlevering
+{
+    [Key]
+    public Guid ID { get; set; }
+}

@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DORNEFEN.Entities;
+
+public partial class KPAEigenschappen
+{
+    [Key]
+    public Guid ID { get; set; }
+}

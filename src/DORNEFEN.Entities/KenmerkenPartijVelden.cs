@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DORNEFEN.Entities;
+
+public partial class KenmerkenPartijVelden
+{
+    [Key]
+    public Guid ID { get; set; }
+
+    public Guid KenmerkID { get; set; }
+}

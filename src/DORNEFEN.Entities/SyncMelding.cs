@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DORNEFEN.Entities;
+
+public partial class SyncMelding
+{
+    [Key]
+    public Guid ID { get; set; }
+
+    public Guid SessieID { get; set; }
+}

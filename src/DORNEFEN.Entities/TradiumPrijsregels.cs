@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DORNEFEN.Entities;
+
+public partial class TradiumPrijsregels
+{
+    [Key]
+    public Guid ID { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class AssortimentenVBNCodesInEx
+{
+    public Guid ID { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class viewArtikelInfo
+{
+    public Guid ID { get; set; }
+}

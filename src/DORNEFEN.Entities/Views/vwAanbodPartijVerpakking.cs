@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwAanbodPartijVerpakking
+{
+    public Guid ID { get; set; }
+}

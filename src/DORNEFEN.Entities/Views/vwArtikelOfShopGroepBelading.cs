@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwArtikelOfShopGroepBelading
+{
+    public Guid ID { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwShopAanbodActief
+{
+    public Guid ID { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwShopMarktplaats
+{
+    public Guid ID { get; set; }
+}

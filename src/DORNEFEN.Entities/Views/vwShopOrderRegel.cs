@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwShopOrderRegel
+{
+    public Guid ID { get; set; }
+}

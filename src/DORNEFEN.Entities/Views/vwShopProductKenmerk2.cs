@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwShopProductKenmerk2
+{
+    public Guid ID { get; set; }
+}

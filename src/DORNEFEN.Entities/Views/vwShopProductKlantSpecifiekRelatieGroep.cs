@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwShopProductKlantSpecifiekRelatieGroep
+{
+    public Guid ID { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwTicketsTodo
+{
+    public Guid ID { get; set; }
+}

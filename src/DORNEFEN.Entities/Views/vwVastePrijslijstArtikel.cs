@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwVastePrijslijstArtikel
+{
+    public Guid ID { get; set; }
+}

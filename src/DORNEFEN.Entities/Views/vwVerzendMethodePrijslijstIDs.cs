@@ -1,0 +1,6 @@
+namespace DORNEFEN.Entities.Views;
+
+public partial class vwVerzendMethodePrijslijstIDs
+{
+    public Guid ID { get; set; }
+}
