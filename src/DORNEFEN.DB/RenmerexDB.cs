@@ -1,6 +1,7 @@
 using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Storage;
+using DORNEFEN.DB.DBContext;
 using DORNEFEN.DB.Interfaces;
 using DORNEFEN.DB.Repositories;
 using System.Linq.Expressions;
@@ -14,6 +15,72 @@ public partial class RenmerexDB : IRenmerexDB, IDisposable, IAsyncDisposable, IR
 
     private readonly bool _ownsContext;
     private bool _disposed;
+    private readonly RepositoryOptions _options;
+
+    /// <summary>
+    /// Werkt met een context van de aanroeper; die blijft open na Dispose.
+    /// </summary>
+    public RenmerexDB(EFDBContext context, RepositoryOptions options = null)
+    {
+        Context = context ?? throw new ArgumentNullException(nameof(context));
+        _options = options ?? new RepositoryOptions();
+    }
+
+    /// <summary>
+    /// Maakt een eigen context op de SQL Server-database; die wordt met Dispose gesloten.
+    /// </summary>
+    public RenmerexDB(string connectionString, RepositoryOptions options = null)
+        : this(new EFDBContext(new DbContextOptionsBuilder<EFDBContext>()
+            .UseSqlServer(connectionString, sql => sql.CommandTimeout(DefaultTimeoutSeconds)).Options), options)
+        => _ownsContext = true;
+
+    public EFDBContext Context { get; }
+
+    public bool AutoSaveChanges { get => _options.AutoSaveChanges; set => _options.AutoSaveChanges = value; }
+    public bool AutoSetChangeDate { get => _options.AutoSetChangeDate; set => _options.AutoSetChangeDate = value; }
+    public bool AutoDetectChanges { get => Context.ChangeTracker.AutoDetectChangesEnabled; set => Context.ChangeTracker.AutoDetectChangesEnabled = value; }
+    public int? CommandTimeout { get => Context.Database.GetCommandTimeout(); set => Context.Database.SetCommandTimeout(value); }
+    public string CurrentUser { get; set; }
+    public Guid CurrentTerminalID { get; set; }
+
+    public Exception? Exception { get; private set; }
+    public bool HasException => Exception is not null;
+    public bool ThrowExceptions { get; set; }
+    public void ClearException() => Exception = null;
+
+    private void Run(Action work) => Run(() => { work(); return true; }, false);
+
+    private T Run<T>(Func<T> work, T fallback)
+    {
+        try { return work(); }
+        catch (Exception ex)
+        {
+            Exception = ex;
+            if (ThrowExceptions) throw;
+            return fallback;
+        }
+    }
+
+    private Task RunAsync(Func<Task> work) => RunAsync(async () => { await work().ConfigureAwait(false); return true; }, false);
+
+    private async Task<T> RunAsync<T>(Func<Task<T>> work, T fallback)
+    {
+        try { return await work().ConfigureAwait(false); }
+        catch (Exception ex)
+        {
+            Exception = ex;
+            if (ThrowExceptions) throw;
+            return fallback;
+        }
+    }
+
+    public int SaveChanges() => Run(() => Context.SaveChanges(), 0);
+    public Task<int> SaveChangesAsync(CancellationToken cancellationToken = default) => RunAsync(() => Context.SaveChangesAsync(cancellationToken), 0);
+    public bool HasChanges() => Context.ChangeTracker.HasChanges();
+    public void DetectChanges() => Context.ChangeTracker.DetectChanges();
+    public void ClearChangeTracker() => Context.ChangeTracker.Clear();
+    public Microsoft.EntityFrameworkCore.ChangeTracking.EntityEntry<TEntity> Entry<TEntity>(TEntity entity) where TEntity : class => Context.Entry(entity);
+    public EntityState GetEntityState<TEntity>(TEntity entity) where TEntity : class => Context.Entry(entity).State;
     private IBaseRepository<DORNEFEN.Entities.Aanhef> _aanhef;
     private IBaseRepository<DORNEFEN.Entities.Aanvoerders> _aanvoerders;
     private IBaseRepository<DORNEFEN.Entities.ActiviteitAkties> _activiteitAkties;

@@ -18,7 +18,12 @@ public sealed class SqliteDatabase : IDisposable
         context.Database.EnsureCreated();
     }
 
-    public EFDBContext NewContext() => new(new DbContextOptionsBuilder<EFDBContext>().UseSqlite(Connection).Options);
+    public EFDBContext NewContext(Action<DbContextOptionsBuilder<EFDBContext>>? configure = null)
+    {
+        var options = new DbContextOptionsBuilder<EFDBContext>().UseSqlite(Connection);
+        configure?.Invoke(options);
+        return new(options.Options);
+    }
 
     public void Dispose() => Connection.Dispose();
 }

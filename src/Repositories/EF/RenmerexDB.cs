@@ -20,6 +20,47 @@ namespace DORNEFEN.DB
 {
     public partial class RenmerexDB : IRenmerexDB
     {
+        public string LeesParameter(string instelling, string bedrijfscode = "001") => Run(() => Parameter(instelling, bedrijfscode)?.Waarde, null);
+        public T LeesParameter<T>(string instelling, T defaultValue = default, string bedrijfscode = "001") => Convert(LeesParameter(instelling, bedrijfscode), defaultValue);
+        public int SchrijfParameter(string instelling, string waarde, string bedrijfscode = "001") => Run(() =>
+        {
+            var huidig = Parameter(instelling, bedrijfscode);
+            if (huidig is null)
+                Context.Instellingen.Add(new Instellingen { Bedrijfscode = bedrijfscode, Instelling = instelling, Waarde = waarde, Aangepast = DateTime.Now });
+            else
+            {
+                huidig.Waarde = waarde;
+                huidig.Aangepast = DateTime.Now;
+            }
+            return Context.SaveChanges();
+        }, 0);
+        public int SchrijfParameter(string instelling, bool waarde, string bedrijfscode = "001") => SchrijfParameter(instelling, waarde ? "1" : "0", bedrijfscode);
+        public void VerwijderParameter(string instelling, string bedrijfscode = "001") => Run(() => Context.Instellingen.Where(x => x.Instelling == instelling && x.Bedrijfscode == bedrijfscode).ExecuteDelete());
+        private Instellingen? Parameter(string instelling, string bedrijfscode) => Context.Instellingen.FirstOrDefault(x => x.Instelling == instelling && x.Bedrijfscode == bedrijfscode);
+
+        public string LeesGebruikersParameter(string instelling) => LeesGebruikersParameter(CurrentUser, instelling);
+        public string LeesGebruikersParameter(string gebruikersnaam, string instelling) => Run(() => GebruikersParameter(gebruikersnaam, instelling)?.Waarde, null);
+        public T LeesGebruikersParameter<T>(string instelling, T defaultValue = default) => LeesGebruikersParameter(CurrentUser, instelling, defaultValue);
+        public T LeesGebruikersParameter<T>(string gebruikersnaam, string instelling, T defaultValue = default) => Convert(LeesGebruikersParameter(gebruikersnaam, instelling), defaultValue);
+        public int SchrijfGebruikersParameter(string instelling, string waarde) => SchrijfGebruikersParameter(CurrentUser, instelling, waarde);
+        public int SchrijfGebruikersParameter(string instelling, bool waarde) => SchrijfGebruikersParameter(CurrentUser, instelling, waarde);
+        public int SchrijfGebruikersParameter(string gebruikersnaam, string instelling, string waarde) => Run(() =>
+        {
+            var huidig = GebruikersParameter(gebruikersnaam, instelling);
+            if (huidig is null)
+                Context.GebruikersInstellingen.Add(new GebruikersInstellingen { Gebruikersnaam = gebruikersnaam, Instelling = instelling, Waarde = waarde, Aangepast = DateTime.Now });
+            else
+            {
+                huidig.Waarde = waarde;
+                huidig.Aangepast = DateTime.Now;
+            }
+            return Context.SaveChanges();
+        }, 0);
+        public int SchrijfGebruikersParameter(string gebruikersnaam, string instelling, bool waarde) => SchrijfGebruikersParameter(gebruikersnaam, instelling, waarde ? "1" : "0");
+        public void VerwijderGebruikersParameter(string instelling) => VerwijderGebruikersParameter(CurrentUser, instelling);
+        public void VerwijderGebruikersParameter(string gebruikersnaam, string instelling) => Run(() => Context.GebruikersInstellingen.Where(x => x.Gebruikersnaam == gebruikersnaam && x.Instelling == instelling).ExecuteDelete());
+        private GebruikersInstellingen? GebruikersParameter(string gebruikersnaam, string instelling) => Context.GebruikersInstellingen.FirstOrDefault(x => x.Gebruikersnaam == gebruikersnaam && x.Instelling == instelling);
+
         public void VerwijderGebruikersParameterOpWaarde(string waarde)
                        => VerwijderGebruikersParameterOpWaarde(CurrentUser, waarde);
         public void VerwijderGebruikersParameterOpWaarde(string gebruikersnaam, string waarde) => Run(() => Context.GebruikersInstellingen.Where(x => x.Gebruikersnaam == gebruikersnaam && x.Waarde == waarde).ExecuteDelete());

@@ -3,6 +3,10 @@ namespace DORNEFEN.DB;
 using DORNEFEN.DB.Interfaces;
 using DORNEFEN.DB.Repositories.EF;
 using DORNEFEN.Entities.Views;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Storage;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -99,6 +103,90 @@ public partial class RenmerexDB : IRenmerexDB
     bool IsIdentity,
     bool IsComputed
   );
+
+  private enum BulkAction { Insert, Update, Delete, Upsert }
+
+  public int BulkInsert<T>(IList<T> entities, IProgress<decimal>? progress = null) where T : class
+    => Run(() => BulkAsync(entities, progress, BulkAction.Insert, true, default).GetAwaiter().GetResult(), 0);
+  public Task<int> BulkInsertAsync<T>(IList<T> entities, IProgress<decimal>? progress = null, CancellationToken cancellationToken = default) where T : class
+    => RunAsync(() => BulkAsync(entities, progress, BulkAction.Insert, false, cancellationToken), 0);
+
+  public int BulkUpdate<T>(IList<T> entities, IProgress<decimal>? progress = null) where T : class
+    => Run(() => BulkAsync(entities, progress, BulkAction.Update, true, default).GetAwaiter().GetResult(), 0);
+  public Task<int> BulkUpdateAsync<T>(IList<T> entities, IProgress<decimal>? progress = null, CancellationToken cancellationToken = default) where T : class
+    => RunAsync(() => BulkAsync(entities, progress, BulkAction.Update, false, cancellationToken), 0);
+
+  public int BulkDelete<T>(IList<T> entities, IProgress<decimal>? progress = null) where T : class
+    => Run(() => BulkAsync(entities, progress, BulkAction.Delete, true, default).GetAwaiter().GetResult(), 0);
+  public Task<int> BulkDeleteAsync<T>(IList<T> entities, IProgress<decimal>? progress = null, CancellationToken cancellationToken = default) where T : class
+    => RunAsync(() => BulkAsync(entities, progress, BulkAction.Delete, false, cancellationToken), 0);
+
+  public int BulkUpsert<T>(IList<T> entities, IProgress<decimal>? progress = null) where T : class
+    => Run(() => BulkAsync(entities, progress, BulkAction.Upsert, true, default).GetAwaiter().GetResult(), 0);
+  public Task<int> BulkUpsertAsync<T>(IList<T> entities, IProgress<decimal>? progress = null, CancellationToken cancellationToken = default) where T : class
+    => RunAsync(() => BulkAsync(entities, progress, BulkAction.Upsert, false, cancellationToken), 0);
+
+  /// <summary>
+  /// Schrijft de entiteiten per rij met SQL op de provider van de context, in batches van BatchSize binnen een
+  /// transactie, en meldt na elke batch het percentage gereed. Geeft het aantal geraakte rijen terug.
+  /// </summary>
+  private async Task<int> BulkAsync<T>(IList<T> entities, IProgress<decimal>? progress, BulkAction action, bool sync, CancellationToken cancellationToken) where T : class
+  {
+    var entityType = Context.Model.FindEntityType(typeof(T)) ?? throw new InvalidOperationException($"{typeof(T).Name} is geen tabel van het model.");
+    var sql = Context.GetService<ISqlGenerationHelper>();
+    var mappings = Context.GetService<IRelationalTypeMappingSource>();
+    var table = sql.DelimitIdentifier(entityType.GetTableName()!, entityType.GetSchema());
+    var columns = entityType.GetProperties().Where(p => p.PropertyInfo is not null).Select(p => new BulkColumn(
+      p.GetColumnName(), p.GetColumnType(), p.PropertyInfo!, p.IsPrimaryKey(),
+      p.GetValueGenerationStrategy() == SqlServerValueGenerationStrategy.IdentityColumn,
+      p.ValueGenerated == ValueGenerated.OnAddOrUpdate)).ToList();
+
+    string Name(BulkColumn c) => sql.DelimitIdentifier(c.ColumnName);
+    string Parameter(BulkColumn c) => "@p" + columns.IndexOf(c);
+    var values = columns.Where(c => !c.IsIdentity && !c.IsComputed).ToList();
+    var where = " WHERE " + string.Join(" AND ", columns.Where(c => c.IsKey).Select(c => $"{Name(c)} = {Parameter(c)}"));
+    var insert = $"INSERT INTO {table} ({string.Join(", ", values.Select(Name))}) VALUES ({string.Join(", ", values.Select(Parameter))})";
+    var update = $"UPDATE {table} SET {string.Join(", ", values.Where(c => !c.IsKey).Select(c => $"{Name(c)} = {Parameter(c)}"))}{where}";
+    var delete = $"DELETE FROM {table}{where}";
+
+    await using var transaction = Context.Database.CurrentTransaction is not null ? null
+      : sync ? Context.Database.BeginTransaction() : await Context.Database.BeginTransactionAsync(cancellationToken).ConfigureAwait(false);
+    await using var command = Context.Database.GetDbConnection().CreateCommand();
+    command.Transaction = Context.Database.CurrentTransaction!.GetDbTransaction();
+    if (CommandTimeout is { } timeout) command.CommandTimeout = timeout;
+
+    async Task<int> Execute(string text)
+    {
+      command.CommandText = text;
+      return sync ? command.ExecuteNonQuery() : await command.ExecuteNonQueryAsync(cancellationToken).ConfigureAwait(false);
+    }
+
+    var affected = 0;
+    for (var start = 0; start < entities.Count; start += BatchSize)
+    {
+      foreach (var entity in entities.Skip(start).Take(BatchSize))
+      {
+        command.Parameters.Clear();
+        foreach (var column in columns)
+          command.Parameters.Add(mappings.FindMapping(column.Clr.PropertyType, column.StoreType)!.CreateParameter(command, Parameter(column), column.Clr.GetValue(entity)));
+        affected += action switch
+        {
+          BulkAction.Insert => await Execute(insert).ConfigureAwait(false),
+          BulkAction.Update => await Execute(update).ConfigureAwait(false),
+          BulkAction.Delete => await Execute(delete).ConfigureAwait(false),
+          _ => await Execute(update).ConfigureAwait(false) is var updated and > 0 ? updated : await Execute(insert).ConfigureAwait(false),
+        };
+      }
+      progress?.Report(100m * Math.Min(start + BatchSize, entities.Count) / entities.Count);
+    }
+
+    if (transaction is not null)
+    {
+      if (sync) transaction.Commit();
+      else await transaction.CommitAsync(cancellationToken).ConfigureAwait(false);
+    }
+    return affected;
+  }
 
 }
 
