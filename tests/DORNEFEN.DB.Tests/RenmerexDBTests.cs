@@ -235,4 +235,24 @@ public class RenmerexDBTests : IDisposable
         _renmerex.ThrowExceptions = true;
         Assert.Throws<InvalidCastException>(() => _renmerex.ExecuteNonQuery("DELETE FROM ShopSetting"));
     }
+
+    private enum Soort { Geen, Bloem, Plant }
+
+    private sealed class SoortRij
+    {
+        public Soort Soort { get; set; }
+        public Soort? Vorige { get; set; }
+    }
+
+    [Fact]
+    public void ReaderMapperConvertsIntegerColumnsToEnums()
+    {
+        using var command = _db.Connection.CreateCommand();
+        command.CommandText = "SELECT 2 AS Soort, 1 AS Vorige";
+        using var reader = command.ExecuteReader();
+
+        var rij = Assert.Single(DataReaderMapper.Map<SoortRij>(reader));
+        Assert.Equal(Soort.Plant, rij.Soort);
+        Assert.Equal(Soort.Bloem, rij.Vorige);
+    }
 }

@@ -254,7 +254,7 @@ namespace DORNEFEN.DB
             if (value is T direct) return direct;
 
             var target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-            try { return (T)System.Convert.ChangeType(value, target, CultureInfo.InvariantCulture); }
+            try { return (T)(target.IsEnum ? Enum.ToObject(target, value) : System.Convert.ChangeType(value, target, CultureInfo.InvariantCulture)); }
             catch { return defaultValue; }
         }
 

@@ -226,7 +226,7 @@ internal static class DataReaderMapper
         Type targetType = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
 
         // Convert if needed (e.g., for enums or custom types)
-        prop.SetValue(item, targetType.IsInstanceOfType(value) ? value : Convert.ChangeType(value, targetType, CultureInfo.InvariantCulture));
+        prop.SetValue(item, targetType.IsInstanceOfType(value) ? value : targetType.IsEnum ? Enum.ToObject(targetType, value) : Convert.ChangeType(value, targetType, CultureInfo.InvariantCulture));
       }
       results.Add(item);
     }
