@@ -17,7 +17,7 @@ using System.Reflection;
 public partial class RenmerexDB : IRenmerexDB
 {
 
-  #region _________________ PRIVATE _________________
+  #region View repositories
 
   public IBaseViewRepository<vwTalenExtra> vwTalenExtra
     { get => _vwTalenExtra ?? (_vwTalenExtra =
@@ -92,7 +92,7 @@ public partial class RenmerexDB : IRenmerexDB
     { get => _vwTicketsTodo ?? (_vwTicketsTodo =
             new BaseViewRepository<vwTicketsTodo>(Context)); }
 
-  #endregion _________________ PRIVATE _________________
+  #endregion View repositories
 
   private sealed record BulkColumn
   (

@@ -1,12 +1,12 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Data.SqlClient;
 using DORNEFEN.Entities;
-using DbSetInterface = DORNEFEN.DB.Interfaces.IDBSets;
+using DORNEFEN.DB.Interfaces;
 using System.Data;
 
 namespace DORNEFEN.DB.DBContext
 {
-    public partial class EFDBContext : DbContext,DbSetInterface
+    public partial class EFDBContext : DbContext, IDBSets
     {
         /// <summary>
         /// Dit is een standaard stored procedure in de database van SS2
