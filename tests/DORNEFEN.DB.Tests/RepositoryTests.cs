@@ -26,6 +26,12 @@ public class RepositoryTests
         repository.Update(a);
         Assert.NotNull(repository.AsNoTracking().Single(s => s.Setting == "A").Aangepast);
 
+        repository.Add(new ShopSetting { Setting = "B", Value = "4" });
+        Assert.Equal("B", repository.Aggregate((x, y) => string.CompareOrdinal(x.Setting, y.Setting) > 0 ? x : y).Setting);
+        Assert.Equal(6, repository.Aggregate(0, (sum, s) => sum + int.Parse(s.Value)));
+        Assert.Equal(repository.ToList().Select(s => s.Setting).Reverse(), repository.Reverse().Select(s => s.Setting));
+        repository.Remove(repository.Find("B"));
+
         repository.ExecuteUpdate(s => s.SetProperty(x => x.Value, "3"), s => s.Setting == "A");
         Assert.Equal(1, repository.Count(s => s.Value == "3"));
         Assert.Equal(1, repository.ExecuteDelete(s => s.Setting == "A"));
@@ -58,5 +64,6 @@ public class RepositoryTests
         var view = new BaseViewRepository<vwOrders>(context);
         Assert.Equal(id, view.Single().ID);
         Assert.Empty(view.ToList(v => v.ID != id));
+        Assert.Equal(id, view.Reverse().Single().ID);
     }
 }

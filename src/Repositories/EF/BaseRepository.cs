@@ -123,7 +123,7 @@ namespace DORNEFEN.DB.Repositories.EF
 		public IQueryable<TEntity> Distinct() => Set.Distinct();
 		public IQueryable<TEntity> Skip(int count) => Set.Skip(count);
 		public IQueryable<TEntity> Take(int count) => Set.Take(count);
-		public IQueryable<TEntity> Reverse() => Set.Reverse();
+		public IQueryable<TEntity> Reverse() => Set.AsEnumerable().Reverse().AsQueryable();
 		public IQueryable<TEntity> DefaultIfEmpty() => Set.DefaultIfEmpty();
 		public IQueryable<TEntity> DefaultIfEmpty(TEntity defaultValue) => Set.DefaultIfEmpty(defaultValue);
 		public IQueryable<TEntity[]> Chunk(int size) => Set.AsEnumerable().Chunk(size).AsQueryable();
@@ -207,8 +207,8 @@ namespace DORNEFEN.DB.Repositories.EF
 		public TResult Max<TResult>(Expression<Func<TEntity, TResult>> s, Expression<Func<TEntity, bool>> p = null) => Q(p).Max(s);
 		public Task<TResult> MinAsync<TResult>(Expression<Func<TEntity, TResult>> s, Expression<Func<TEntity, bool>> p = null, CancellationToken c = default) => Q(p).MinAsync(s, c);
 		public Task<TResult> MaxAsync<TResult>(Expression<Func<TEntity, TResult>> s, Expression<Func<TEntity, bool>> p = null, CancellationToken c = default) => Q(p).MaxAsync(s, c);
-		public TEntity Aggregate(Expression<Func<TEntity, TEntity, TEntity>> func) => Set.Aggregate(func);
-		public TAccumulate Aggregate<TAccumulate>(TAccumulate seed, Expression<Func<TAccumulate, TEntity, TAccumulate>> func) => Set.Aggregate(seed, func);
+		public TEntity Aggregate(Expression<Func<TEntity, TEntity, TEntity>> func) => Set.AsEnumerable().Aggregate(func.Compile());
+		public TAccumulate Aggregate<TAccumulate>(TAccumulate seed, Expression<Func<TAccumulate, TEntity, TAccumulate>> func) => Set.AsEnumerable().Aggregate(seed, func.Compile());
 
 		public List<TEntity> ToList(Expression<Func<TEntity, bool>> predicate = null) => Q(predicate).ToList();
 		public Task<List<TEntity>> ToListAsync(Expression<Func<TEntity, bool>> predicate = null, CancellationToken cancellationToken = default) => Q(predicate).ToListAsync(cancellationToken);

@@ -93,7 +93,7 @@ namespace DORNEFEN.DB.Repositories.EF
 
         public IQueryable<TEntity> Take(int count) => Set.Take(count);
 
-        public IQueryable<TEntity> Reverse() => Set.Reverse();
+        public IQueryable<TEntity> Reverse() => Set.AsEnumerable().Reverse().AsQueryable();
 
         public IQueryable<TEntity> DefaultIfEmpty() => Set.DefaultIfEmpty();
 
